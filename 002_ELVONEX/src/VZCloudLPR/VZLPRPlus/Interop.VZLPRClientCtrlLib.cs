@@ -1,0 +1,150 @@
+namespace VZLPRClientCtrlLib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("9D66017E-65FB-42CE-8095-1E440607EC4E")]
+    public interface _DVZLPRClientCtrl
+    {
+        [DispId(-552)]
+        void AboutBox();
+        [DispId(2)]
+        void SetWindowStyle(short nSytle);
+        [DispId(3)]
+        int VzLPRClientOpen([MarshalAs(UnmanagedType.BStr)] string strIP, short port, [MarshalAs(UnmanagedType.BStr)] string strUserName, [MarshalAs(UnmanagedType.BStr)] string strPassword);
+        [DispId(4)]
+        bool VzLPRClientClose(int lprHandle);
+        [DispId(5)]
+        int VzLPRClientStartPlay(int lprHandle, short winIndex);
+        [DispId(6)]
+        bool VzLPRClientStopPlay(short winIndex);
+        [DispId(7)]
+        void SetIsSaveFullImage(int lprHandle, bool bSave, [MarshalAs(UnmanagedType.BStr)] string saveDir);
+        [DispId(8)]
+        bool VzLPRClientCaptureImg(short winIndex, [MarshalAs(UnmanagedType.BStr)] string strImgPath);
+        [DispId(10)]
+        short VzLPRClientForceTrigger(short winIndex);
+        [DispId(11)]
+        short VzLPRClientGetIOOutput(short winIndex, short chnId);
+        [DispId(12)]
+        short VzLPRClientSetIOOutput(short winIndex, short chnId, short output);
+        [DispId(13)]
+        short VzLPRClientIsConnected(int lprHandle);
+        [DispId(14)]
+        short VzLPRSerialStart(short nSerialPort, short winIndex);
+        [DispId(15)]
+        short VzLPRSerialStop(short winIndex);
+        [DispId(0x10)]
+        short VzLPRSerialSend(short winIndex, [MarshalAs(UnmanagedType.BStr)] string strData, short nDataLen);
+        [DispId(0x11)]
+        short VzLPRClientAddWlist([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lCustomerID, bool bEnable, [MarshalAs(UnmanagedType.BStr)] string strOverdule, bool bUsingTimeSeg, bool bAlarm, [MarshalAs(UnmanagedType.BStr)] string strPlateCode, int lprHandle);
+        [DispId(0x12)]
+        short VzLPRClientUpdateWlist([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lCustomerID, bool bEnable, [MarshalAs(UnmanagedType.BStr)] string strOverdule, bool bUsingTimeSeg, bool bAlarm, [MarshalAs(UnmanagedType.BStr)] string strPlateCode, int lVehicleID, int lprHandle);
+        [DispId(0x13)]
+        short VzLPRClientDeleteWlist([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lprHandle);
+        [DispId(0x14)]
+        short VzLPRClientQueryWlistByPlate([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lprHandle);
+        [DispId(0x15)]
+        int VzLPRClientAddWlistCustom([MarshalAs(UnmanagedType.BStr)] string strName, [MarshalAs(UnmanagedType.BStr)] string strCode, [MarshalAs(UnmanagedType.BStr)] string reserved, int lprHandle);
+        [DispId(0x16)]
+        short VzLPRClientUpdateWlistCustom([MarshalAs(UnmanagedType.BStr)] string strName, [MarshalAs(UnmanagedType.BStr)] string strCode, [MarshalAs(UnmanagedType.BStr)] string reserved, int lCustomerID, int lprHandle);
+        [DispId(0x17)]
+        short VzLPRClientDeleteWlistCustom(int lCustomerID, int lprHandle);
+        [DispId(0x18)]
+        short VzLPRClientDeleteWlistCustomAndPlate(int lCustomerID, int lprHandle);
+        [DispId(0x1a)]
+        void VzLPRSetCtlColor(int bkColor, int borderColor, int activeBorderColor);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(0x1b)]
+        string VzLPRGetSerialNumber(int lprHandle);
+        [DispId(0x1c)]
+        short VzLPRWriteUserData(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string strData);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(0x1d)]
+        string VzLPRReadUserData(int lprHandle);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(0x1e)]
+        string VzLPRGetDateTime(int lprHandle);
+        [DispId(0x1f)]
+        short VzLPRSetDateTime(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string strDateTime);
+        [DispId(0x20)]
+        short VzLPRSetSerialParameter(int lprHandle, int serialPort, short baudRate, short parity, short dataBits, short stopBit);
+        [DispId(0x21)]
+        short VzLPRSetOfflineCheck(int lprHandle);
+        [DispId(0x22)]
+        short VzLPRCancelOfflineCheck(int lprHandle);
+        [DispId(0x23)]
+        bool VzLPRGetIsSaveFullImg(int lprHandle);
+        [DispId(0x24)]
+        short VzLPRSaveRealData(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string sFileName);
+        [DispId(0x25)]
+        short VzLPRStopSaveRealData(int lprHandle);
+        [DispId(0x26)]
+        short VzLPRQueryRecordByTimeAndPlate(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string startTime, [MarshalAs(UnmanagedType.BStr)] string endTime, [MarshalAs(UnmanagedType.BStr)] string keyword);
+        [DispId(0x27)]
+        short VzLPRQueryPlateRecordByID(int lprHandle, int plateID);
+        [DispId(40)]
+        int VzLPRQueryCountByTimeAndPlate(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string startTime, [MarshalAs(UnmanagedType.BStr)] string endTime, [MarshalAs(UnmanagedType.BStr)] string keyword);
+        [DispId(0x29)]
+        short VzLPRQueryPageRecordByTimeAndPlate(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string startTime, [MarshalAs(UnmanagedType.BStr)] string endTime, [MarshalAs(UnmanagedType.BStr)] string keyword, int start, int end);
+        [DispId(0x2a)]
+        short VzLPRSetLoadOfflinePlate(int lprHandle, bool bLoadPlate, bool bLoadImg);
+        [DispId(0x2b)]
+        short VzLPRGetGPIOValue(int lprHandle, short gpioIn);
+        [DispId(0x2c)]
+        short VzLPRSetIOOutputAuto(int lprHandle, short uChnId, short duration);
+        [DispId(0x2d)]
+        short VzLPRSetIsSavePlateImage(int lprHandle, bool bSave, [MarshalAs(UnmanagedType.BStr)] string saveDir);
+        [DispId(0x2e)]
+        short VzLPRStartFindDevice();
+        [DispId(0x2f)]
+        void VzLPRStopFindDevice();
+        [DispId(0x30)]
+        short VzLPRSetOsdParam(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string osdText);
+        [DispId(0x31)]
+        short VzLPRLoadImageById(int lprHandle, int id, [MarshalAs(UnmanagedType.BStr)] string imgPath);
+        [DispId(50)]
+        short VzLPRWhiteListClear(int lprHandle);
+    }
+
+    [ComImport, InterfaceType((short) 2), Guid("4FA3A6BC-9299-46BE-8761-DA394AB3D6BE"), TypeLibType((short) 0x1000)]
+    public interface _DVZLPRClientCtrlEvents
+    {
+        [DispId(7)]
+        void OnLPRPlateInfoOut([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+        [DispId(8)]
+        void OnLPRPlateImgOut([MarshalAs(UnmanagedType.BStr)] string imagePath, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+        [DispId(9)]
+        void OnLPRCommonNotify([MarshalAs(UnmanagedType.BStr)] string ip, short nNotify);
+        [DispId(10)]
+        void OnLPRPlateInfoOutEx([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string imgPath, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+        [DispId(11)]
+        void OnLPRWlistInfoOut(int lVehicleID, [MarshalAs(UnmanagedType.BStr)] string strPlateID, bool bEnable, [MarshalAs(UnmanagedType.BStr)] string strOverdule, bool bUsingTimeSeg, bool bAlarm, [MarshalAs(UnmanagedType.BStr)] string strPlateCode, int lCustomerID, [MarshalAs(UnmanagedType.BStr)] string strCustomerName, [MarshalAs(UnmanagedType.BStr)] string strCustomerCode);
+        [DispId(12)]
+        void OnLPRQueryPlateInfoOut([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string imgPath, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType, int plateID);
+        [DispId(13)]
+        void OnLPROfflinePlateInfoOut([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string imgPath, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+        [DispId(14)]
+        void OnLPRPlateInfoOutEx2([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string imgPath, short plateLeft, short plateTop, short plateRight, short plateBottom, [MarshalAs(UnmanagedType.BStr)] string imgPlatePath, [MarshalAs(UnmanagedType.BStr)] string plateTime, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+        [DispId(15)]
+        void OnLPRFindDeviceInfoOut([MarshalAs(UnmanagedType.BStr)] string szIPAddr, int usPort1, int usPort2, int SL, int SH);
+        [DispId(0x10)]
+        void OnLPRSerialRecvData(int lSerialHandle, [MarshalAs(UnmanagedType.BStr)] string recvData, [MarshalAs(UnmanagedType.BStr)] string ip, int lHandle);
+    }
+
+    [ComVisible(false)]
+    public delegate void _DVZLPRClientCtrlEvents_OnLPRCommonNotifyEventHandler([MarshalAs(UnmanagedType.BStr)] string ip, short nNotify);
+
+    [ComVisible(false)]
+    public delegate void _DVZLPRClientCtrlEvents_OnLPRFindDeviceInfoOutEventHandler([MarshalAs(UnmanagedType.BStr)] string szIPAddr, int usPort1, int usPort2, int SL, int SH);
+
+    [ComVisible(false)]
+    public delegate void _DVZLPRClientCtrlEvents_OnLPROfflinePlateInfoOutEventHandler([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string imgPath, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+
+    [ComVisible(false)]
+    public delegate void _DVZLPRClientCtrlEvents_OnLPRPlateImgOutEventHandler([MarshalAs(UnmanagedType.BStr)] string imagePath, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+
+    [ComVisible(false)]
+    public delegate void _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutEventHandler([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
+}
