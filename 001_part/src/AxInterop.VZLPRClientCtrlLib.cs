@@ -1,5 +1,49 @@
 namespace AxVZLPRClientCtrlLib
 {
+    public class _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutEvent
+    {
+        public string license;
+        public string color;
+        public short colorIndex;
+        public short nType;
+        public short confidence;
+        public short bright;
+        public short nDirection;
+        public int time;
+        public short carBright;
+        public short carColor;
+        public string ip;
+        public short resultType;
+
+        public _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutEvent(
+            string license,
+            string color,
+            short colorIndex,
+            short nType,
+            short confidence,
+            short bright,
+            short nDirection,
+            int time,
+            short carBright,
+            short carColor,
+            string ip,
+            short resultType)
+        {
+            this.license = license;
+            this.color = color;
+            this.colorIndex = colorIndex;
+            this.nType = nType;
+            this.confidence = confidence;
+            this.bright = bright;
+            this.nDirection = nDirection;
+            this.time = time;
+            this.carBright = carBright;
+            this.carColor = carColor;
+            this.ip = ip;
+            this.resultType = resultType;
+        }
+    }
+
     public class _DVZLPRClientCtrlEvents_OnLPRPlateImgOutEvent
     {
         public string imagePath;
@@ -313,6 +357,120 @@ namespace AxVZLPRClientCtrlLib
             this.recvData = recvData;
             this.ip = ip;
             this.lHandle = lHandle;
+        }
+    }
+
+    [System.Windows.Forms.AxHost.Clsid("{cd72b5e0-33c4-425d-a950-26e76e03c67b}")]
+    public class AxVZLPRClientCtrl : System.Windows.Forms.AxHost
+    {
+        AxVZLPRClientCtrlEventMulticaster eventMulticaster;
+        System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        public AxVZLPRClientCtrl() :
+            base("cd72b5e0-33c4-425d-a950-26e76e03c67b")
+        {
+        }
+
+        public event _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutEventHandler OnLPRPlateInfoOut;
+        public event _DVZLPRClientCtrlEvents_OnLPRPlateImgOutEventHandler OnLPRPlateImgOut;
+        public event _DVZLPRClientCtrlEvents_OnLPRCommonNotifyEventHandler OnLPRCommonNotify;
+        public event _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutExEventHandler OnLPRPlateInfoOutEx;
+        public event _DVZLPRClientCtrlEvents_OnLPRWlistInfoOutEventHandler OnLPRWlistInfoOut;
+        public event _DVZLPRClientCtrlEvents_OnLPRQueryPlateInfoOutEventHandler OnLPRQueryPlateInfoOut;
+        public event _DVZLPRClientCtrlEvents_OnLPROfflinePlateInfoOutEventHandler OnLPROfflinePlateInfoOut;
+        public event _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutEx2EventHandler OnLPRPlateInfoOutEx2;
+        public event _DVZLPRClientCtrlEvents_OnLPRFindDeviceInfoOutEventHandler OnLPRFindDeviceInfoOut;
+        public event _DVZLPRClientCtrlEvents_OnLPRSerialRecvDataEventHandler OnLPRSerialRecvData;
+
+        protected override void CreateSink()
+        {
+            eventMulticaster = new AxVZLPRClientCtrlEventMulticaster(this);
+            cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(GetOcx(), eventMulticaster, typeof(VZLPRClientCtrlLib._DVZLPRClientCtrlEvents));
+        }
+
+        protected override void DetachSink()
+        {
+            cookie.Disconnect();
+        }
+
+        internal void RaiseOnOnLPRPlateInfoOut(object sender, _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutEvent e)
+        {
+            if (OnLPRPlateInfoOut != null)
+            {
+                OnLPRPlateInfoOut(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRPlateImgOut(object sender, _DVZLPRClientCtrlEvents_OnLPRPlateImgOutEvent e)
+        {
+            if (OnLPRPlateImgOut != null)
+            {
+                OnLPRPlateImgOut(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRCommonNotify(object sender, _DVZLPRClientCtrlEvents_OnLPRCommonNotifyEvent e)
+        {
+            if (OnLPRCommonNotify != null)
+            {
+                OnLPRCommonNotify(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRPlateInfoOutEx(object sender, _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutExEvent e)
+        {
+            if (OnLPRPlateInfoOutEx != null)
+            {
+                OnLPRPlateInfoOutEx(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRWlistInfoOut(object sender, _DVZLPRClientCtrlEvents_OnLPRWlistInfoOutEvent e)
+        {
+            if (OnLPRWlistInfoOut != null)
+            {
+                OnLPRWlistInfoOut(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRQueryPlateInfoOut(object sender, _DVZLPRClientCtrlEvents_OnLPRQueryPlateInfoOutEvent e)
+        {
+            if (OnLPRQueryPlateInfoOut != null)
+            {
+                OnLPRQueryPlateInfoOut(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPROfflinePlateInfoOut(object sender, _DVZLPRClientCtrlEvents_OnLPROfflinePlateInfoOutEvent e)
+        {
+            if (OnLPROfflinePlateInfoOut != null)
+            {
+                OnLPROfflinePlateInfoOut(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRPlateInfoOutEx2(object sender, _DVZLPRClientCtrlEvents_OnLPRPlateInfoOutEx2Event e)
+        {
+            if (OnLPRPlateInfoOutEx2 != null)
+            {
+                OnLPRPlateInfoOutEx2(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRFindDeviceInfoOut(object sender, _DVZLPRClientCtrlEvents_OnLPRFindDeviceInfoOutEvent e)
+        {
+            if (OnLPRFindDeviceInfoOut != null)
+            {
+                OnLPRFindDeviceInfoOut(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLPRSerialRecvData(object sender, _DVZLPRClientCtrlEvents_OnLPRSerialRecvDataEvent e)
+        {
+            if (OnLPRSerialRecvData != null)
+            {
+                OnLPRSerialRecvData(sender, e);
+            }
         }
     }
 

@@ -108,6 +108,11 @@ namespace VZLPRClientCtrlLib
         short VzLPRWhiteListClear(int lprHandle);
     }
 
+    [ComImport, Guid("9D66017E-65FB-42CE-8095-1E440607EC4E"), CoClass(typeof(VZLPRClientCtrlClass))]
+    public interface VZLPRClientCtrl : _DVZLPRClientCtrl, _DVZLPRClientCtrlEvents_Event
+    {
+    }
+
     [ComImport, InterfaceType((short) 2), Guid("4FA3A6BC-9299-46BE-8761-DA394AB3D6BE"), TypeLibType((short) 0x1000)]
     public interface _DVZLPRClientCtrlEvents
     {
@@ -131,6 +136,11 @@ namespace VZLPRClientCtrlLib
         void OnLPRFindDeviceInfoOut([MarshalAs(UnmanagedType.BStr)] string szIPAddr, int usPort1, int usPort2, int SL, int SH);
         [DispId(0x10)]
         void OnLPRSerialRecvData(int lSerialHandle, [MarshalAs(UnmanagedType.BStr)] string recvData, [MarshalAs(UnmanagedType.BStr)] string ip, int lHandle);
+    }
+
+    [ComVisible(false)]
+    public interface _DVZLPRClientCtrlEvents_Event
+    {
     }
 
     [ComVisible(false)]
