@@ -133,6 +133,11 @@ public class VZLPRClientCtrlStandIn : _DVZLPRClientCtrl
         return (int)(time - new DateTime(1970, 1, 1)).TotalSeconds;
     }
 
+    static bool ParseTime(string text, out DateTime time)
+    {
+        return DateTime.TryParseExact(text, TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out time);
+    }
+
     static string Placeholder(string path, string shows)
     {
         Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
@@ -491,7 +496,7 @@ public class VZLPRClientCtrlStandIn : _DVZLPRClientCtrl
     {
         Camera camera = ByHandle(lprHandle);
         DateTime time;
-        if (camera == null || !DateTime.TryParseExact(strDateTime, TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
+        if (camera == null || !ParseTime(strDateTime, out time))
             return -1;
         camera.clockOffset = time - DateTime.UtcNow;
         return 0;
@@ -517,9 +522,7 @@ public class VZLPRClientCtrlStandIn : _DVZLPRClientCtrl
     List<Record> Find(Camera camera, string startTime, string endTime, string keyword)
     {
         DateTime start, end;
-        if (camera == null
-            || !DateTime.TryParseExact(startTime, TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out start)
-            || !DateTime.TryParseExact(endTime, TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out end))
+        if (camera == null || !ParseTime(startTime, out start) || !ParseTime(endTime, out end))
             return null;
         return camera.records.Where(r => r.time >= start && r.time <= end && r.license.Contains(keyword)).ToList();
     }
