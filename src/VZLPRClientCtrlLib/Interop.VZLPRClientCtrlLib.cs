@@ -4,7 +4,7 @@ namespace VZLPRClientCtrlLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("9D66017E-65FB-42CE-8095-1E440607EC4E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("9D66017E-65FB-42CE-8095-1E440607EC4E")]
     public interface _DVZLPRClientCtrl
     {
         [DispId(-552)]
@@ -113,7 +113,7 @@ namespace VZLPRClientCtrlLib
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("4FA3A6BC-9299-46BE-8761-DA394AB3D6BE"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("4FA3A6BC-9299-46BE-8761-DA394AB3D6BE"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DVZLPRClientCtrlEvents
     {
         [DispId(7)]
