@@ -35,74 +35,74 @@ namespace VZLPRClientCtrlLib
         short VzLPRSerialStart(short nSerialPort, short winIndex);
         [DispId(15)]
         short VzLPRSerialStop(short winIndex);
-        [DispId(0x10)]
+        [DispId(16)]
         short VzLPRSerialSend(short winIndex, [MarshalAs(UnmanagedType.BStr)] string strData, short nDataLen);
-        [DispId(0x11)]
+        [DispId(17)]
         short VzLPRClientAddWlist([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lCustomerID, bool bEnable, [MarshalAs(UnmanagedType.BStr)] string strOverdule, bool bUsingTimeSeg, bool bAlarm, [MarshalAs(UnmanagedType.BStr)] string strPlateCode, int lprHandle);
-        [DispId(0x12)]
+        [DispId(18)]
         short VzLPRClientUpdateWlist([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lCustomerID, bool bEnable, [MarshalAs(UnmanagedType.BStr)] string strOverdule, bool bUsingTimeSeg, bool bAlarm, [MarshalAs(UnmanagedType.BStr)] string strPlateCode, int lVehicleID, int lprHandle);
-        [DispId(0x13)]
+        [DispId(19)]
         short VzLPRClientDeleteWlist([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lprHandle);
-        [DispId(0x14)]
+        [DispId(20)]
         short VzLPRClientQueryWlistByPlate([MarshalAs(UnmanagedType.BStr)] string strPlateID, int lprHandle);
-        [DispId(0x15)]
+        [DispId(21)]
         int VzLPRClientAddWlistCustom([MarshalAs(UnmanagedType.BStr)] string strName, [MarshalAs(UnmanagedType.BStr)] string strCode, [MarshalAs(UnmanagedType.BStr)] string reserved, int lprHandle);
-        [DispId(0x16)]
+        [DispId(22)]
         short VzLPRClientUpdateWlistCustom([MarshalAs(UnmanagedType.BStr)] string strName, [MarshalAs(UnmanagedType.BStr)] string strCode, [MarshalAs(UnmanagedType.BStr)] string reserved, int lCustomerID, int lprHandle);
-        [DispId(0x17)]
+        [DispId(23)]
         short VzLPRClientDeleteWlistCustom(int lCustomerID, int lprHandle);
-        [DispId(0x18)]
+        [DispId(24)]
         short VzLPRClientDeleteWlistCustomAndPlate(int lCustomerID, int lprHandle);
-        [DispId(0x1a)]
+        [DispId(26)]
         void VzLPRSetCtlColor(int bkColor, int borderColor, int activeBorderColor);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x1b)]
+        [DispId(27)]
         string VzLPRGetSerialNumber(int lprHandle);
-        [DispId(0x1c)]
+        [DispId(28)]
         short VzLPRWriteUserData(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string strData);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x1d)]
+        [DispId(29)]
         string VzLPRReadUserData(int lprHandle);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x1e)]
+        [DispId(30)]
         string VzLPRGetDateTime(int lprHandle);
-        [DispId(0x1f)]
+        [DispId(31)]
         short VzLPRSetDateTime(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string strDateTime);
-        [DispId(0x20)]
+        [DispId(32)]
         short VzLPRSetSerialParameter(int lprHandle, int serialPort, short baudRate, short parity, short dataBits, short stopBit);
-        [DispId(0x21)]
+        [DispId(33)]
         short VzLPRSetOfflineCheck(int lprHandle);
-        [DispId(0x22)]
+        [DispId(34)]
         short VzLPRCancelOfflineCheck(int lprHandle);
-        [DispId(0x23)]
+        [DispId(35)]
         bool VzLPRGetIsSaveFullImg(int lprHandle);
-        [DispId(0x24)]
+        [DispId(36)]
         short VzLPRSaveRealData(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string sFileName);
-        [DispId(0x25)]
+        [DispId(37)]
         short VzLPRStopSaveRealData(int lprHandle);
-        [DispId(0x26)]
+        [DispId(38)]
         short VzLPRQueryRecordByTimeAndPlate(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string startTime, [MarshalAs(UnmanagedType.BStr)] string endTime, [MarshalAs(UnmanagedType.BStr)] string keyword);
-        [DispId(0x27)]
+        [DispId(39)]
         short VzLPRQueryPlateRecordByID(int lprHandle, int plateID);
         [DispId(40)]
         int VzLPRQueryCountByTimeAndPlate(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string startTime, [MarshalAs(UnmanagedType.BStr)] string endTime, [MarshalAs(UnmanagedType.BStr)] string keyword);
-        [DispId(0x29)]
+        [DispId(41)]
         short VzLPRQueryPageRecordByTimeAndPlate(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string startTime, [MarshalAs(UnmanagedType.BStr)] string endTime, [MarshalAs(UnmanagedType.BStr)] string keyword, int start, int end);
-        [DispId(0x2a)]
+        [DispId(42)]
         short VzLPRSetLoadOfflinePlate(int lprHandle, bool bLoadPlate, bool bLoadImg);
-        [DispId(0x2b)]
+        [DispId(43)]
         short VzLPRGetGPIOValue(int lprHandle, short gpioIn);
-        [DispId(0x2c)]
+        [DispId(44)]
         short VzLPRSetIOOutputAuto(int lprHandle, short uChnId, short duration);
-        [DispId(0x2d)]
+        [DispId(45)]
         short VzLPRSetIsSavePlateImage(int lprHandle, bool bSave, [MarshalAs(UnmanagedType.BStr)] string saveDir);
-        [DispId(0x2e)]
+        [DispId(46)]
         short VzLPRStartFindDevice();
-        [DispId(0x2f)]
+        [DispId(47)]
         void VzLPRStopFindDevice();
-        [DispId(0x30)]
+        [DispId(48)]
         short VzLPRSetOsdParam(int lprHandle, [MarshalAs(UnmanagedType.BStr)] string osdText);
-        [DispId(0x31)]
+        [DispId(49)]
         short VzLPRLoadImageById(int lprHandle, int id, [MarshalAs(UnmanagedType.BStr)] string imgPath);
         [DispId(50)]
         short VzLPRWhiteListClear(int lprHandle);
@@ -134,7 +134,7 @@ namespace VZLPRClientCtrlLib
         void OnLPRPlateInfoOutEx2([MarshalAs(UnmanagedType.BStr)] string license, [MarshalAs(UnmanagedType.BStr)] string color, short colorIndex, short nType, short confidence, short bright, short nDirection, int time, short carBright, short carColor, [MarshalAs(UnmanagedType.BStr)] string imgPath, short plateLeft, short plateTop, short plateRight, short plateBottom, [MarshalAs(UnmanagedType.BStr)] string imgPlatePath, [MarshalAs(UnmanagedType.BStr)] string plateTime, [MarshalAs(UnmanagedType.BStr)] string ip, short resultType);
         [DispId(15)]
         void OnLPRFindDeviceInfoOut([MarshalAs(UnmanagedType.BStr)] string szIPAddr, int usPort1, int usPort2, int SL, int SH);
-        [DispId(0x10)]
+        [DispId(16)]
         void OnLPRSerialRecvData(int lSerialHandle, [MarshalAs(UnmanagedType.BStr)] string recvData, [MarshalAs(UnmanagedType.BStr)] string ip, int lHandle);
     }
 
