@@ -216,7 +216,7 @@ public class VZLPRClientCtrlStandIn : _DVZLPRClientCtrl
         return windows.Remove(winIndex);
     }
 
-    public void SetWindowStyle(short nSytle)
+    public void SetWindowStyle(short nStyle)
     {
     }
 

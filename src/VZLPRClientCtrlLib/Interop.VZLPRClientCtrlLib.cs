@@ -10,7 +10,7 @@ namespace VZLPRClientCtrlLib
         [DispId(-552)]
         void AboutBox();
         [DispId(2)]
-        void SetWindowStyle(short nSytle);
+        void SetWindowStyle(short nStyle);
         [DispId(3)]
         int VzLPRClientOpen([MarshalAs(UnmanagedType.BStr)] string strIP, short port, [MarshalAs(UnmanagedType.BStr)] string strUserName, [MarshalAs(UnmanagedType.BStr)] string strPassword);
         [DispId(4)]
